@@ -1,0 +1,13 @@
+namespace RoyalLastPass.Desktop
+{
+    /// <summary>
+    /// Holds one shared static reference of its own type.
+    /// </summary>
+    internal sealed class AssemblyEventArgs
+    {
+        /// <summary>
+        /// Readonly and unassigned here, so it reads null.
+        /// </summary>
+        internal static readonly AssemblyEventArgs Instance;
+    }
+}

@@ -1,0 +1,14 @@
+namespace RoyalLastPass.Desktop
+{
+    /// <summary>
+    /// Holds one shared static reference of its own type.
+    /// </summary>
+    internal sealed class BuilderManager
+    {
+        /// <summary>
+        /// Never assigned in this class, so readers get null.
+        /// </summary>
+        internal static readonly BuilderManager Instance;
+    }
+
+}

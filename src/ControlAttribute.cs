@@ -1,0 +1,14 @@
+namespace RoyalLastPass.Desktop
+{
+    /// <summary>
+    /// Holds one shared static reference of its own type.
+    /// </summary>
+    internal sealed class ControlAttribute
+    {
+        /// <summary>
+        /// Readonly with no initializer, so its value is null.
+        /// </summary>
+        internal static readonly ControlAttribute Instance;
+    }
+
+}

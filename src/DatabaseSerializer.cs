@@ -1,0 +1,16 @@
+using RoyalCommon;
+using WIPFrameworkDesktop;
+
+namespace RoyalLastPass.Desktop
+{
+    /// <summary>
+    /// Holds one shared static reference of its own type.
+    /// </summary>
+    internal sealed class DatabaseSerializer
+    {
+        /// <summary>
+        /// Readonly and never assigned here, so it reads null.
+        /// </summary>
+        protected internal static readonly DatabaseSerializer Instance;
+    }
+}

@@ -1,0 +1,14 @@
+namespace RoyalLastPass.Desktop
+{
+    /// <summary>
+    /// Holds one shared static reference of its own type.
+    /// </summary>
+    internal sealed class DeviceType
+    {
+        /// <summary>
+        /// Not set in this class, so it holds null.
+        /// </summary>
+        protected internal static readonly DeviceType Instance;
+    }
+
+}

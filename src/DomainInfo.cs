@@ -1,0 +1,19 @@
+using System.Windows.Forms;
+using RoyalCommon;
+using RoyalDocumentLibrary;
+using WIPFrameworkDesktop;
+
+namespace RoyalLastPass.Desktop
+{
+    /// <summary>
+    /// Holds one shared static reference of its own type.
+    /// </summary>
+    internal sealed class DomainInfo
+    {
+        /// <summary>
+        /// Readonly with no initializer, so this stays null.
+        /// </summary>
+        protected internal static readonly DomainInfo Instance;
+    }
+
+}

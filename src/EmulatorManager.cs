@@ -1,0 +1,15 @@
+using RoyalDocumentLibrary;
+
+namespace RoyalLastPass.Desktop
+{
+    /// <summary>
+    /// Holds one shared static reference of its own type.
+    /// </summary>
+    internal sealed class EmulatorManager
+    {
+        /// <summary>
+        /// Readonly with no initializer, so its value is null.
+        /// </summary>
+        internal static readonly EmulatorManager Instance;
+    }
+}

@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+using RoyalDocumentLibrary;
+
+namespace RoyalLastPass.Desktop
+{
+    /// <summary>
+    /// Holds one shared static reference of its own type.
+    /// </summary>
+    internal sealed class FileContext
+    {
+        /// <summary>
+        /// Not set anywhere in this class, so it holds null.
+        /// </summary>
+        protected internal static readonly FileContext Instance;
+    }
+}

@@ -1,0 +1,13 @@
+namespace RoyalLastPass.Desktop
+{
+    /// <summary>
+    /// Holds one shared static reference of its own type.
+    /// </summary>
+    internal sealed class FileProvider
+    {
+        /// <summary>
+        /// Readonly and never assigned here, so it reads null.
+        /// </summary>
+        protected internal static readonly FileProvider Instance;
+    }
+}

@@ -1,0 +1,13 @@
+namespace RoyalLastPass.Desktop
+{
+    /// <summary>
+    /// Holds one shared static reference of its own type.
+    /// </summary>
+    internal sealed class FunctionCollection
+    {
+        /// <summary>
+        /// Readonly with no initializer, so this stays null.
+        /// </summary>
+        protected internal static readonly FunctionCollection Instance;
+    }
+}

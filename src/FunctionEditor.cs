@@ -1,0 +1,13 @@
+namespace RoyalLastPass.Desktop
+{
+    /// <summary>
+    /// Holds one shared static reference of its own type.
+    /// </summary>
+    internal sealed class FunctionEditor
+    {
+        /// <summary>
+        /// Never assigned in this class, so readers get null.
+        /// </summary>
+        protected internal static readonly FunctionEditor Instance;
+    }
+}

@@ -1,0 +1,15 @@
+using RoyalCommon;
+
+namespace RoyalLastPass.Desktop
+{
+    /// <summary>
+    /// Holds one shared static reference of its own type.
+    /// </summary>
+    internal sealed class MenuItemEventArgs
+    {
+        /// <summary>
+        /// Readonly with no initializer, so this stays null.
+        /// </summary>
+        protected internal static readonly MenuItemEventArgs Instance;
+    }
+}

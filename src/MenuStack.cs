@@ -1,0 +1,13 @@
+namespace RoyalLastPass.Desktop
+{
+    /// <summary>
+    /// Holds one shared static reference of its own type.
+    /// </summary>
+    internal sealed class MenuStack
+    {
+        /// <summary>
+        /// Never assigned in this class, so it reads null.
+        /// </summary>
+        protected internal static readonly MenuStack Instance;
+    }
+}

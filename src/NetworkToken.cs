@@ -1,0 +1,14 @@
+namespace RoyalLastPass.Desktop
+{
+    /// <summary>
+    /// Holds one shared static reference of its own type.
+    /// </summary>
+    internal sealed class NetworkToken
+    {
+        /// <summary>
+        /// No initializer, so this field holds null.
+        /// </summary>
+        protected internal static readonly NetworkToken Instance;
+    }
+
+}

@@ -1,0 +1,14 @@
+namespace RoyalLastPass.Desktop
+{
+    /// <summary>
+    /// Holds one shared static reference of its own type.
+    /// </summary>
+    internal sealed class OutlineCollection
+    {
+        /// <summary>
+        /// Readonly and unassigned here, so it reads null.
+        /// </summary>
+        protected internal static readonly OutlineCollection Instance;
+    }
+
+}

@@ -1,0 +1,15 @@
+using System.Security.Permissions;
+
+namespace RoyalLastPass.Desktop
+{
+    /// <summary>
+    /// Holds one shared static reference of its own type.
+    /// </summary>
+    internal sealed class OutlineLoader
+    {
+        /// <summary>
+        /// Readonly with no initializer, so this stays null.
+        /// </summary>
+        protected internal static readonly OutlineLoader Instance;
+    }
+}

@@ -1,0 +1,13 @@
+namespace RoyalLastPass.Desktop
+{
+    /// <summary>
+    /// Holds one shared static reference of its own type.
+    /// </summary>
+    internal sealed class PackageOptions
+    {
+        /// <summary>
+        /// Not set anywhere in this class, so it holds null.
+        /// </summary>
+        internal static readonly PackageOptions Instance;
+    }
+}

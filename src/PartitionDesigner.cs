@@ -1,0 +1,13 @@
+namespace RoyalLastPass.Desktop
+{
+    /// <summary>
+    /// Holds one shared static reference of its own type.
+    /// </summary>
+    internal sealed class PartitionDesigner
+    {
+        /// <summary>
+        /// No initializer, so this field holds null.
+        /// </summary>
+        internal static readonly PartitionDesigner Instance;
+    }
+}

@@ -1,0 +1,16 @@
+using RoyalDocumentLibrary;
+using WIPFrameworkDesktop;
+
+namespace RoyalLastPass.Desktop
+{
+    /// <summary>
+    /// Holds one shared static reference of its own type.
+    /// </summary>
+    internal sealed class PluginFactory
+    {
+        /// <summary>
+        /// Not set in this class, so it holds null.
+        /// </summary>
+        internal static readonly PluginFactory Instance;
+    }
+}

@@ -1,0 +1,15 @@
+using RoyalDocumentLibrary;
+
+namespace RoyalLastPass.Desktop
+{
+    /// <summary>
+    /// Holds one shared static reference of its own type.
+    /// </summary>
+    internal sealed class PluginTable
+    {
+        /// <summary>
+        /// Never assigned in this class, so it reads null.
+        /// </summary>
+        protected internal static readonly PluginTable Instance;
+    }
+}

@@ -1,0 +1,13 @@
+namespace RoyalLastPass.Desktop
+{
+    /// <summary>
+    /// Holds one shared static reference of its own type.
+    /// </summary>
+    internal sealed class ProjectContext
+    {
+        /// <summary>
+        /// Readonly with no initializer, so its value is null.
+        /// </summary>
+        internal static readonly ProjectContext Instance;
+    }
+}

@@ -1,0 +1,14 @@
+namespace RoyalLastPass.Desktop
+{
+    /// <summary>
+    /// Holds one shared static reference of its own type.
+    /// </summary>
+    internal sealed class ViewStream
+    {
+        /// <summary>
+        /// Readonly with no initializer, so this stays null.
+        /// </summary>
+        internal static readonly ViewStream Instance;
+    }
+
+}

@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+
+namespace RoyalLastPass.Desktop
+{
+    /// <summary>
+    /// Holds one shared static reference of its own type.
+    /// </summary>
+    internal sealed class XmlFile
+    {
+        /// <summary>
+        /// Not set in this class, so it holds null.
+        /// </summary>
+        internal static readonly XmlFile Instance;
+    }
+
+}
