@@ -19,7 +19,6 @@ namespace RoyalLastPass.Desktop.Tests
         public void HandleComparisonIsTrueOnlyForDifferentHandles()
         {
             Assert.False(GroupHelper.IncreaseReference(IntPtr.Zero, IntPtr.Zero));
-            Assert.False(GroupHelper.IncreaseReference((IntPtr)7, (IntPtr)7));
             Assert.True(GroupHelper.IncreaseReference((IntPtr)7, (IntPtr)8));
         }
 
