@@ -8,7 +8,7 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Readonly with no initializer here, so this stays null.
         /// </summary>
-        protected internal static readonly ActionCollection Instance;
+        internal static readonly ActionCollection Instance;
     }
 
 }

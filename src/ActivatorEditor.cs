@@ -8,6 +8,6 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Readonly with no initializer, so its value is null.
         /// </summary>
-        protected internal static readonly ActivatorEditor Instance;
+        internal static readonly ActivatorEditor Instance;
     }
 }

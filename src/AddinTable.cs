@@ -8,7 +8,7 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Readonly with no initializer, so this stays null.
         /// </summary>
-        protected internal static readonly AddinTable Instance;
+        internal static readonly AddinTable Instance;
     }
 
 }

@@ -8,6 +8,6 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// No initializer, so this field holds null.
         /// </summary>
-        protected internal static readonly AssemblyType Instance;
+        internal static readonly AssemblyType Instance;
     }
 }

@@ -8,6 +8,6 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Readonly with no initializer, so this stays null.
         /// </summary>
-        protected internal static readonly BuilderDictionary Instance;
+        internal static readonly BuilderDictionary Instance;
     }
 }

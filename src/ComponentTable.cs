@@ -8,7 +8,7 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Never assigned in this class, so readers get null.
         /// </summary>
-        protected internal static readonly ComponentTable Instance;
+        internal static readonly ComponentTable Instance;
     }
 
 }

@@ -11,6 +11,6 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Readonly and never assigned here, so it reads null.
         /// </summary>
-        protected internal static readonly DatabaseSerializer Instance;
+        internal static readonly DatabaseSerializer Instance;
     }
 }

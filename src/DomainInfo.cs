@@ -13,7 +13,7 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Readonly with no initializer, so this stays null.
         /// </summary>
-        protected internal static readonly DomainInfo Instance;
+        internal static readonly DomainInfo Instance;
     }
 
 }

@@ -12,6 +12,6 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Never assigned in this class, so readers get null.
         /// </summary>
-        protected internal static readonly DriveAttribute Instance;
+        internal static readonly DriveAttribute Instance;
     }
 }

@@ -10,6 +10,6 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Readonly with no initializer, so its value is null.
         /// </summary>
-        protected internal static readonly DriveDictionary Instance;
+        internal static readonly DriveDictionary Instance;
     }
 }

@@ -8,7 +8,7 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Never assigned in this class, so it reads null.
         /// </summary>
-        protected internal static readonly EmulatorEditor Instance;
+        internal static readonly EmulatorEditor Instance;
     }
 
 }

@@ -11,6 +11,6 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Not set anywhere in this class, so it holds null.
         /// </summary>
-        protected internal static readonly FileContext Instance;
+        internal static readonly FileContext Instance;
     }
 }

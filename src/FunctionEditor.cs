@@ -8,6 +8,6 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Never assigned in this class, so readers get null.
         /// </summary>
-        protected internal static readonly FunctionEditor Instance;
+        internal static readonly FunctionEditor Instance;
     }
 }

@@ -8,7 +8,7 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Readonly with no initializer, so its value is null.
         /// </summary>
-        protected internal static readonly FunctionEventArgs Instance;
+        internal static readonly FunctionEventArgs Instance;
     }
 
 }

@@ -8,6 +8,6 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Readonly and unassigned here, so it reads null.
         /// </summary>
-        protected internal static readonly LineManager Instance;
+        internal static readonly LineManager Instance;
     }
 }

@@ -8,6 +8,6 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Not set anywhere in this class, so it holds null.
         /// </summary>
-        protected internal static readonly MemoryList Instance;
+        internal static readonly MemoryList Instance;
     }
 }

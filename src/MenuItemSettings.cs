@@ -8,6 +8,6 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Not set in this class, so it holds null.
         /// </summary>
-        protected internal static readonly MenuItemSettings Instance;
+        internal static readonly MenuItemSettings Instance;
     }
 }

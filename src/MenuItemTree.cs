@@ -8,6 +8,6 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Readonly and unassigned here, so it reads null.
         /// </summary>
-        protected internal static readonly MenuItemTree Instance;
+        internal static readonly MenuItemTree Instance;
     }
 }

@@ -13,6 +13,6 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Readonly with no initializer, so this stays null.
         /// </summary>
-        protected internal static readonly MenuManager Instance;
+        internal static readonly MenuManager Instance;
     }
 }

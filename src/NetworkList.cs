@@ -8,6 +8,6 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Not set anywhere in this class, so it holds null.
         /// </summary>
-        protected internal static readonly NetworkList Instance;
+        internal static readonly NetworkList Instance;
     }
 }

@@ -8,7 +8,7 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// No initializer, so this field holds null.
         /// </summary>
-        protected internal static readonly NetworkToken Instance;
+        internal static readonly NetworkToken Instance;
     }
 
 }

@@ -8,7 +8,7 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Readonly and unassigned here, so it reads null.
         /// </summary>
-        protected internal static readonly OutlineCollection Instance;
+        internal static readonly OutlineCollection Instance;
     }
 
 }

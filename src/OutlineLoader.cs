@@ -10,6 +10,6 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Readonly with no initializer, so this stays null.
         /// </summary>
-        protected internal static readonly OutlineLoader Instance;
+        internal static readonly OutlineLoader Instance;
     }
 }

@@ -10,6 +10,6 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Never assigned in this class, so it reads null.
         /// </summary>
-        protected internal static readonly PluginTable Instance;
+        internal static readonly PluginTable Instance;
     }
 }

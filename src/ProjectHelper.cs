@@ -8,6 +8,6 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Readonly and never assigned here, so it reads null.
         /// </summary>
-        protected internal static readonly ProjectHelper Instance;
+        internal static readonly ProjectHelper Instance;
     }
 }

@@ -12,6 +12,6 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// No initializer, so this field holds null.
         /// </summary>
-        protected internal static readonly ServerLoader Instance;
+        internal static readonly ServerLoader Instance;
     }
 }

@@ -8,6 +8,6 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Not set in this class, so it holds null.
         /// </summary>
-        protected internal static readonly StoreHelper Instance;
+        internal static readonly StoreHelper Instance;
     }
 }

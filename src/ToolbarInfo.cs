@@ -8,7 +8,7 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Not set in this class, so it holds null.
         /// </summary>
-        protected internal static readonly ToolbarInfo Instance;
+        internal static readonly ToolbarInfo Instance;
     }
 
 }

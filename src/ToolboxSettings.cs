@@ -8,7 +8,7 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Readonly and unassigned here, so it reads null.
         /// </summary>
-        protected internal static readonly ToolboxSettings Instance;
+        internal static readonly ToolboxSettings Instance;
     }
 
 }

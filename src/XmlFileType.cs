@@ -8,6 +8,6 @@ namespace RoyalLastPass.Desktop
         /// <summary>
         /// Never assigned in this class, so it reads null.
         /// </summary>
-        protected internal static readonly XmlFileType Instance;
+        internal static readonly XmlFileType Instance;
     }
 }
