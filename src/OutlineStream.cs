@@ -1,8 +1,9 @@
 using System;
+
 namespace RoyalLastPass.Desktop
 {
     internal sealed class OutlineStream
-        {
+    {
         internal Byte[] reason;
 
 
@@ -10,9 +11,8 @@ namespace RoyalLastPass.Desktop
         /// Keeps the given array itself, so later changes to it show through.
         /// </summary>
         internal OutlineStream(Byte[] data)
-            {
-                this.reason = data;
-                return;
-            } // constructor
+        {
+            this.reason = data;
         }
+    }
 }
