@@ -22,7 +22,7 @@ namespace RoyalLastPass.Desktop
                 stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName);
                 reason = ControlSerializer.IncreaseReference(97L, stream);
                 }
-            } // static constructor
+            }
 
 
         internal static String IncreaseReference(Int32 offset)
@@ -35,7 +35,7 @@ namespace RoyalLastPass.Desktop
             // bits of the first byte.
             if ((TemplateCollection.reason[offset] & 128) == 0)
                 {
-                length = (Int32)TemplateCollection.reason[offset];
+                length = TemplateCollection.reason[offset];
                 offset = offset + 1;
                 }
             else if ((TemplateCollection.reason[offset] & 64) == 0)
@@ -64,7 +64,7 @@ namespace RoyalLastPass.Desktop
             // The length is in bytes of UTF-16LE, so a 3-character string has length 6.
             value = Encoding.Unicode.GetString(TemplateCollection.reason, offset, length);
             // Interning makes repeated lookups of equal text return one shared instance.
-            return (String.Intern(value));
+            return String.Intern(value);
             }
     }
 }

@@ -28,7 +28,7 @@ namespace RoyalLastPass.Desktop
                 stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName);
                 reason = ControlSerializer.IncreaseReference(97L, stream);
                 }
-            } // static constructor
+            }
 
 
         /// <summary>
@@ -76,14 +76,14 @@ namespace RoyalLastPass.Desktop
             else if ((TextFileEditor.reason[offset] & 64) == 0)
                 {
                 // Two-byte form: 0x81 0x02 gives (0x01 << 8) | 0x02 = 258.
-                length = (TextFileEditor.reason[offset] & ~(128)) << 8;
+                length = (TextFileEditor.reason[offset] & ~128) << 8;
                 length = length | TextFileEditor.reason[offset + 1];
                 offset = offset + 2;
                 }
             else
                 {
                 // Masking 192 drops both flag bits, so the four-byte form holds up to 2^30 - 1.
-                length = (TextFileEditor.reason[offset] & ~(192)) << 24;
+                length = (TextFileEditor.reason[offset] & ~192) << 24;
                 length = length | (TextFileEditor.reason[offset + 1] << 16);
                 length = length | (TextFileEditor.reason[offset + 2] << 8);
                 length = length | TextFileEditor.reason[offset + 3];
