@@ -4,7 +4,7 @@ using Xunit;
 namespace RoyalLastPass.Desktop.Tests
 {
     /// <summary>
-    /// Job 3: the array allocations and the length reads.
+    /// The array allocations and the length reads.
     /// </summary>
     public sealed class ArrayTests
     {

@@ -10,7 +10,7 @@ using Xunit;
 namespace RoyalLastPass.Desktop.Tests
 {
     /// <summary>
-    /// Job 1: the safe casts and the direct cast.
+    /// The safe casts and the direct cast.
     /// </summary>
     public sealed class CastTests
     {

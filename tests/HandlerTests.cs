@@ -5,7 +5,7 @@ using Xunit;
 namespace RoyalLastPass.Desktop.Tests
 {
     /// <summary>
-    /// Job 2: the casts to the handler delegates.
+    /// The casts to the handler delegates.
     /// </summary>
     public sealed class HandlerTests
     {

@@ -4,7 +4,7 @@ using Xunit;
 namespace RoyalLastPass.Desktop.Tests
 {
     /// <summary>
-    /// Job 4: the join, the handle comparison and the type handles.
+    /// The join, the handle comparison and the type handles.
     /// </summary>
     public sealed class SmallValueTests
     {
